@@ -1,0 +1,7 @@
+namespace ProcessView
+{
+    /// <summary>
+    /// Handler for behaviors related to a DrillDown event.
+    /// </summary>
+    public delegate void DrillDownHandler(object sender, DrillDownEventArgs args);
+}

@@ -1,0 +1,10 @@
+namespace SimulationEngine
+{
+  /// <summary>
+  /// Implemented by screens that expose the buttons which take part in navigation.
+  /// </summary>
+  public interface ISimulatable
+  {
+    System.Collections.ArrayList GetButtons();
+  }
+}
