@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 
 using ILOG.Diagrammer;
-using ILOG.Diagrammer.GraphLayout;
 using ILOG.Diagrammer.Windows.Forms;
 using ILOG.Diagrammer.Graphic;
 using SimulationEngine;

@@ -4,7 +4,6 @@ using System.ComponentModel.Design;
 
 // Importing ILOG Diagrammer packages
 using ILOG.Diagrammer;
-using ILOG.Diagrammer.GraphLayout;
 using ILOG.Diagrammer.Graphic;
 using SimulationEngine;
 

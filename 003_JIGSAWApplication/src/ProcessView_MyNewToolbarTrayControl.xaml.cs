@@ -5,7 +5,6 @@ using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using ILOG.Diagrammer;
 using ILOG.Diagrammer.Windows.Forms;
-using ILOG.Views;
 
 namespace JIGSAWApplication
 {

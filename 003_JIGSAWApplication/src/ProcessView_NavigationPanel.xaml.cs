@@ -6,7 +6,6 @@ using System.Windows.Input;
 using System.Windows.Media.Animation;
 using ILOG.Diagrammer;
 using ILOG.Diagrammer.Windows.Forms;
-using ILOG.Views;
 
 namespace JIGSAWApplication
 {
@@ -66,7 +65,7 @@ namespace JIGSAWApplication
             this.toolbarProcessView.btAddDecision.Click += new RoutedEventHandler(btAddDecision_Click);
 
             // Set the view to the left most one (Process View)
-            this.navigator.OriginalSliderPos = ViewSlider.SliderPos.ltj;
+            this.navigator.OriginalSliderPos = ViewSlider.SliderPos.ProcessPos;
         }
 
         #region event handlers
@@ -80,17 +79,17 @@ namespace JIGSAWApplication
         {
             switch (sliderPos)
             {
-                case ViewSlider.SliderPos.ltj:
+                case ViewSlider.SliderPos.ProcessPos:
                    
                     OnViewSwitched(JIGSAWMode.ProcessView);
 
                     break;
                 // The slider positions map in order onto process view, workflow composer and
                 // testing.
-                case ViewSlider.SliderPos.javascript:
+                case ViewSlider.SliderPos.WorkflowPos:
                     OnViewSwitched(JIGSAWMode.WorkflowComposer);
                     break;
-                case ViewSlider.SliderPos.airscript:
+                case ViewSlider.SliderPos.TestPos:
                     OnViewSwitched(JIGSAWMode.Testing);
                     break;
             }
@@ -132,17 +131,17 @@ namespace JIGSAWApplication
 
         private void btAddSystemTask_Click(object sender, RoutedEventArgs e)
         {
-            _processCanvas.InteractorSelectionMode(ProcessView.ProcessCanvas.CanvasInteractionMode.AddSystemActivity, false);
+            _processCanvas.InteractorSelectionMode(ProcessView.ProcessCanvas.CanvasInteractionMode.AddSystemTask, false);
         }
 
         private void btAddEndState_Click(object sender, RoutedEventArgs e)
         {
-            _processCanvas.InteractorSelectionMode(ProcessView.ProcessCanvas.CanvasInteractionMode.AddEndState, false);
+            _processCanvas.InteractorSelectionMode(ProcessView.ProcessCanvas.CanvasInteractionMode.AddEndPoint, false);
         }
 
         private void btAddStartState_Click(object sender, RoutedEventArgs e)
         {
-            _processCanvas.InteractorSelectionMode(ProcessView.ProcessCanvas.CanvasInteractionMode.AddStartState, false);
+            _processCanvas.InteractorSelectionMode(ProcessView.ProcessCanvas.CanvasInteractionMode.AddStartPoint, false);
         }
 
         private void btAddTask_Click(object sender, RoutedEventArgs e)
@@ -152,7 +151,7 @@ namespace JIGSAWApplication
 
         private void btAddConnection_Click(object sender, RoutedEventArgs e)
         {
-            _processCanvas.InteractorSelectionMode(ProcessView.ProcessCanvas.CanvasInteractionMode.AddProcessLink, false);
+            _processCanvas.InteractorSelectionMode(ProcessView.ProcessCanvas.CanvasInteractionMode.AddConnection, false);
         }
         #endregion
 
@@ -200,7 +199,6 @@ namespace JIGSAWApplication
         #endregion
 
         #region events and delagates
-        public delegate void SwitchViewHandler(object sender, JIGSAWMode mode);
         public event SwitchViewHandler ViewSwitchedEvent;
         private void OnViewSwitched(JIGSAWMode mode)
         {

@@ -6,7 +6,6 @@ using System.Windows.Media.Animation;
 using SimulationEngine;
 using ILOG.Diagrammer;
 using ILOG.Diagrammer.Windows.Forms;
-using ILOG.Views;
 
 namespace JIGSAWApplication
 {

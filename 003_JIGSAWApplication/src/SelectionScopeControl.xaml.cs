@@ -5,7 +5,6 @@ using System.Windows.Media.Animation;
 using SimulationEngine;
 using ILOG.Diagrammer;
 using ILOG.Diagrammer.Windows.Forms;
-using ILOG.Views;
 
 
 

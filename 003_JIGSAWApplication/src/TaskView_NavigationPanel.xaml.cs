@@ -53,9 +53,9 @@ namespace JIGSAWApplication
             toolbarTaskView.btEdit.Click += new RoutedEventHandler(btEdit_Click);
             toolbarTaskView.btServiceActivation.Click += new RoutedEventHandler(btServiceActivation_Click);
 
-            // Middle maps to WorkflowComposer in navigator_SliderChangedEvent, so the panel starts
+            // WorkflowPos maps to WorkflowComposer in navigator_SliderChangedEvent, so the panel starts
             // in the composer position.
-            navigator.OriginalSliderPos = SliderPos.Middle;
+            navigator.OriginalSliderPos = SliderPos.WorkflowPos;
         }
 
         private void navigator_SliderChangedEvent(object sender, SliderPos sliderPos)
@@ -63,13 +63,13 @@ namespace JIGSAWApplication
             // Any other SliderPos value raises no event.
             switch (sliderPos)
             {
-                case SliderPos.Left:
+                case SliderPos.ProcessPos:
                     OnViewSwitched(JIGSAWMode.ProcessView);
                     break;
-                case SliderPos.Middle:
+                case SliderPos.WorkflowPos:
                     OnViewSwitched(JIGSAWMode.WorkflowComposer);
                     break;
-                case SliderPos.Right:
+                case SliderPos.TestPos:
                     OnViewSwitched(JIGSAWMode.Testing);
                     break;
             }
@@ -115,7 +115,7 @@ namespace JIGSAWApplication
 
         private void btAddNavConnection_Click(object sender, RoutedEventArgs e)
         {
-            _workflowCanvas.AddDataFlowConnection();
+            _workflowCanvas.AddNavFlowConnection();
         }
 
         private void btAddInterface_Click(object sender, RoutedEventArgs e)
@@ -125,7 +125,7 @@ namespace JIGSAWApplication
 
         private void btAddDataConnection_Click(object sender, RoutedEventArgs e)
         {
-            _workflowCanvas.AddNavFlowConnection();
+            _workflowCanvas.AddDataFlowConnection();
         }
 
         private void workflowView_Click(object sender, RoutedEventArgs e)

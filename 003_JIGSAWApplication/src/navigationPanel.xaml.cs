@@ -24,8 +24,8 @@ namespace JIGSAWApplication
         private void AttachObservers()
         {
             // The start position is set before subscribing, so setting it here raises no view
-            // switch. Middle maps to Testing.
-            this.navigator.OriginalSliderPos = ViewSlider.SliderPos.Middle;
+            // switch. TestPos maps to Testing.
+            this.navigator.OriginalSliderPos = ViewSlider.SliderPos.TestPos;
             this.navigator.SliderChangedEvent += new ViewSlider.UserControl1.SliderChangedHandler(navigator_SliderChangedEvent);
         }
 
@@ -34,13 +34,13 @@ namespace JIGSAWApplication
             // Only three positions map to modes; any other SliderPos value is ignored.
             switch (sliderPos)
             {
-                case SliderPos.Left:
+                case SliderPos.ProcessPos:
                     OnViewSwitched(JIGSAWMode.ProcessView);
                     break;
-                case SliderPos.LeftMiddle:
+                case SliderPos.WorkflowPos:
                     OnViewSwitched(JIGSAWMode.WorkflowComposer);
                     break;
-                case SliderPos.Middle:
+                case SliderPos.TestPos:
                     OnViewSwitched(JIGSAWMode.Testing);
                     break;
             }

@@ -120,6 +120,8 @@ namespace ViewSlider
             get { return _enabled; }
             set
             {
+                _enabled = value;
+                IsEnabled = value;
             }
         }
 

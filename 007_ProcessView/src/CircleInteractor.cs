@@ -5,7 +5,6 @@ namespace ProcessView
     using System.Drawing;
 
     using ILOG.Diagrammer;
-    using ILOG.Diagrammer.Accessibility;
     using ILOG.Diagrammer.Graphic;
     using ILOG.Diagrammer.Windows.Forms;
 

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ILOG.Diagrammer;
-using ILOG.Diagrammer.GraphicSupport;
 using ILOG.Diagrammer.Windows.Forms;
 using ILOG.Diagrammer.Graphic;
 
@@ -172,6 +171,21 @@ namespace ProcessView
 			// This is subscribed last, so setting the selector as the default interactor above
 			// does not trigger the swap handler.
 			this.diagramView1.InteractorChanged += new EventHandler(diagramView1_InteractorChanged);
+
+			this.diagramView1.SelectionChanged += new EventHandler(diagramView1_SelectionChanged);
+		}
+
+		/// <summary>
+		/// Drill-down is allowed when exactly one diagram item is selected, as DrillDownSelectedTask
+		/// requires.
+		/// </summary>
+		private void diagramView1_SelectionChanged(object sender, EventArgs e)
+		{
+			int count = 0;
+			foreach (GraphicObject go in diagramView1.Selection.GetSelectedObjects())
+				if (processDiagram1.IsDiagramItem(go))
+					count++;
+			OnSelectionChanged(count == 1);
 		}
 
 		void selectInteractor_DrillDownEvent(object sender, DrillDownEventArgs args)

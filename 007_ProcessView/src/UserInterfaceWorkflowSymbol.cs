@@ -5,8 +5,6 @@ using System.Windows.Forms;
 
 using ILOG.Diagrammer;
 using ILOG.Diagrammer.Graphic;
-using ILOG.Diagrammer.Geometry;
-using ILOG.Diagrammer.Collection;
 using ILOG.Diagrammer.Filters;
 using ILOG.Diagrammer.Windows.Forms;
 

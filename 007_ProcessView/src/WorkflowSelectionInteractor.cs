@@ -5,7 +5,6 @@ using ILOG.Diagrammer.Graphic;
 
 using System.Windows.Forms;
 using ILOG.Diagrammer.Windows.Forms;
-using ILOG.Diagrammer.Layout;
 
 namespace ProcessView {
     /// <summary>

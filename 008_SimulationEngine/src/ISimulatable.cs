@@ -1,4 +1,4 @@
-namespace SimulationEngine
+namespace ProcessScreenRepository
 {
   /// <summary>
   /// Implemented by screens that expose the buttons which take part in navigation.

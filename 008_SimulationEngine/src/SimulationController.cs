@@ -313,9 +313,7 @@ namespace SimulationEngine
 
     #region Selection methods
     /// <summary>
-    /// Toggles a name in the selection. The match ignores the stored name's case but not the case
-    /// of screenName, so the caller should pass screenName in lowercase, or a second entry gets
-    /// added.
+    /// Toggles a name in the selection. The match ignores case.
     /// </summary>
     public void SelectScreen(string screenName)
     {
@@ -324,7 +322,7 @@ namespace SimulationEngine
 
       foreach (string name in this._screenScope)
       {
-        if (name.ToLower().Equals(screenName))
+        if (name.ToLower().Equals(screenName.ToLower()))
         {
           tempScreenName = name;
           selected = true;
@@ -335,12 +333,22 @@ namespace SimulationEngine
         this._screenScope.Remove(tempScreenName);
       else
         this._screenScope.Add(screenName);
+      this.OnScreenScopeChanged();
+    }
+
+    private void OnScreenScopeChanged()
+    {
+      if (ScreenScopeChanged != null)
+      {
+        ScreenScopeChanged(this, this._screenScope);
+      }
     }
 
     private System.Collections.ArrayList _screenScope = new System.Collections.ArrayList();
     public void ClearSelection()
     {
       this._screenScope.Clear();
+      this.OnScreenScopeChanged();
     }
     #endregion
 

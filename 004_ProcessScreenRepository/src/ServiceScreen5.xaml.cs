@@ -1,0 +1,27 @@
+using System.Windows.Controls;
+using System.Collections;
+
+namespace ProcessScreenRepository
+{
+	public partial class ServiceScreen5 : UserControl, ISimulatable
+	{
+		public ServiceScreen5()
+		{
+			// Required to initialize variables
+			InitializeComponent();
+			btExecute.Click += new System.Windows.RoutedEventHandler(btExecute_Click);
+		}
+
+		private void btExecute_Click(object sender, System.Windows.RoutedEventArgs e)
+		{
+			expanderOutput.IsExpanded = true;
+		}
+
+		public ArrayList GetButtons()
+		{
+			ArrayList btnList = new ArrayList();
+			btnList.Add(btNextScreen4);
+			return btnList;
+		}
+	}
+}
