@@ -10,6 +10,9 @@ using ProcessView;
 using Xunit;
 using Mode = ProcessView.ProcessCanvas.CanvasInteractionMode;
 
+// Windows Forms and GDI+ under Mono are not safe to use from several test threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace JIGSAW.Tests
 {
     /// <summary>
