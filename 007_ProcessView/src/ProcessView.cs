@@ -181,11 +181,7 @@ namespace ProcessView
 		/// </summary>
 		private void diagramView1_SelectionChanged(object sender, EventArgs e)
 		{
-			int count = 0;
-			foreach (GraphicObject go in diagramView1.Selection.GetSelectedObjects())
-				if (processDiagram1.IsDiagramItem(go))
-					count++;
-			OnSelectionChanged(count == 1);
+			OnSelectionChanged(SingleSelectedDiagramItem() != null);
 		}
 
 		void selectInteractor_DrillDownEvent(object sender, DrillDownEventArgs args)
@@ -474,6 +470,20 @@ namespace ProcessView
 		/// </summary>
 		public void DrillDownSelectedTask()
 		{
+			GraphicObject selectedItem = SingleSelectedDiagramItem();
+			
+			if (selectedItem != null)
+			{
+				this.processDiagram1.Select(selectedItem);
+			}
+			
+		}
+
+		/// <summary>
+		/// The one selected diagram item, or null when none or several are selected.
+		/// </summary>
+		private GraphicObject SingleSelectedDiagramItem()
+		{
 			GraphicObject[] selList = diagramView1.Selection.GetSelectedObjects();
 			int count = 0;
 
@@ -487,12 +497,8 @@ namespace ProcessView
 					selectedItem = go;
 				}
 			}
-			
-			if (count == 1 && selectedItem != null)
-			{
-				this.processDiagram1.Select(selectedItem);
-			}
-			
+
+			return count == 1 ? selectedItem : null;
 		}
 
 		/// <summary> 
