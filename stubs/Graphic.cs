@@ -173,7 +173,6 @@ namespace ILOG.Diagrammer.Graphic
 
     /// <summary>
     /// A symbol whose content is fitted into Rectangle (by default DefaultSize at the origin).
-    /// Its text change is passed on to the graphic symbols it holds.
     /// </summary>
     public class UserSymbol : GraphicSymbol
     {
@@ -208,13 +207,6 @@ namespace ILOG.Diagrammer.Graphic
             Rectangle2D r = Rectangle;
             r.Offset(dx, dy);
             Rectangle = r;
-        }
-
-        protected internal override void OnTextChanged(EventArgs e)
-        {
-            base.OnTextChanged(e);
-            foreach (GraphicObject child in Objects)
-                if (child is GraphicSymbol) child.OnTextChanged(e);
         }
     }
 

@@ -109,6 +109,15 @@ namespace JIGSAW.Tests
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
         }
 
+        /// <summary>Right-clicks at a point and, while the menu is open, picks one of its items.</summary>
+        private void PickFromMenu(string item, Point at)
+        {
+            ContextMenu menu = Field<ContextMenu>(_view.Interactor, "_ghost");
+            // Mono shows a context menu modally; an emptied one returns at once.
+            menu.Popup += (sender, e) => { Field<MenuItem>(_view.Interactor, item).PerformClick(); menu.MenuItems.Clear(); };
+            Press(at, MouseButtons.Right);
+        }
+
         private GraphicObject AddShape(ProcessCanvas canvas, Mode mode, Point at)
         {
             canvas.InteractorSelectionMode(mode, false);
@@ -189,6 +198,17 @@ namespace JIGSAW.Tests
         }
 
         [Fact]
+        public void DeleteFromTheMenuRemovesTheShapeRightClicked()
+        {
+            ProcessCanvas canvas = ShowProcessCanvas();
+            GraphicObject task = AddShape(canvas, Mode.AddTask, new Point(200, 150));
+
+            PickFromMenu("_delItem", At(task));
+
+            Assert.DoesNotContain(task, _view.Content.Objects);
+        }
+
+        [Fact]
         public void DrillDownSelectedTaskDrillsOnlyWhenExactlyOneDiagramItemIsSelected()
         {
             ProcessCanvas canvas = ShowProcessCanvas();
@@ -241,20 +261,33 @@ namespace JIGSAW.Tests
 
             Assert.Equal("Check Stock", service.Text);
             Assert.Equal("Order Form", Find(screen, "UIRectHeader").Text);
+            screen.Text = "Invoice Form";
+            Assert.Equal(new[] { "Invoice Form", "" }, new[] { Find(screen, "UIRectHeader").Text, screen.Text });
             Assert.Equal(new Point(_view.Width / 2, _view.Height / 2), At(service));
             Assert.Equal(new Point(_view.Width / 2, _view.Height / 2), At(screen));
         }
 
         [Fact]
-        public void IndicateErrorsShowsAndHidesTheNote()
+        public void IndicateErrorsShowsAndHidesTheErroneousServiceItsLinkAndTheNote()
         {
             WorkflowCanvas canvas = ShowWorkflowCanvas();
-            GraphicObject note = Find(_view.Content, "ErrorMessage");
+            GraphicObject[] error = { Find(_view.Content, "ErrorService"), Find(_view.Content, "ErrorLink"), Find(_view.Content, "ErrorMessage") };
 
             canvas.IndicateErrors(true);
-            Assert.Equal(ILOG.Diagrammer.Visibility.Visible, note.Visibility);
+            Assert.All(error, go => Assert.Equal(ILOG.Diagrammer.Visibility.Visible, go.Visibility));
             canvas.IndicateErrors(false);
-            Assert.Equal(ILOG.Diagrammer.Visibility.Hidden, note.Visibility);
+            Assert.All(error, go => Assert.Equal(ILOG.Diagrammer.Visibility.Hidden, go.Visibility));
+        }
+
+        [Fact]
+        public void DeleteFromTheMenuRemovesTheSymbolRightClicked()
+        {
+            ShowWorkflowCanvas();
+            GraphicObject service = Find(_view.Content, "serviceWorkflowSymbol2");
+
+            PickFromMenu("_delItem", At(service));
+
+            Assert.Null(Find(_view.Content, "serviceWorkflowSymbol2"));
         }
 
         [Fact]

@@ -159,10 +159,10 @@ namespace ProcessView
         /// <returns>A <see cref="T:System.Drawing.Rectangle"></see> object without Stroke.</returns>
         protected Rectangle GetGhostGeometry()
         {
-            // The circle is centred on the press point: the square spans the floor of the radius
-            // on each side plus one pixel, e.g. centre (100,50) and radius 10.6 gives (89,39) with
-            // size 22x22.
-            Rectangle rect = new Rectangle((int)_startPt.X - (int)Math.Floor(_radius), (int)_startPt.Y - (int)Math.Floor(_radius), (int)(2.0F * _radius + 1.0F), (int)(2.0F * _radius + 1.0F));
+            // The circle is centred on the press point: the square starts the radius, rounded up,
+            // left of and above it, e.g. centre (100,50) and radius 10.6 gives (89,39) with size
+            // 22x22.
+            Rectangle rect = new Rectangle((int)_startPt.X - (int)Math.Ceiling(_radius), (int)_startPt.Y - (int)Math.Ceiling(_radius), (int)(2.0F * _radius + 1.0F), (int)(2.0F * _radius + 1.0F));
             return rect;
         }
 

@@ -707,11 +707,12 @@ namespace ProcessView
 				{
 					this._drillItem.Enabled = true;
 				}
-				// The target is recorded after Show is called. Any hit, or null for empty space,
-				// is stored. That means "Delete" also works on non-item objects such as links,
-				// while "Edit" stays disabled for them.
-				this._ghost.Show(this.View, e.Location);
+				// The target is recorded before Show is called, since the menu's items act on it
+				// while it is open. Any hit, or null for empty space, is stored. That means
+				// "Delete" also works on non-item objects such as links, while "Edit" stays
+				// disabled for them.
 				this._currentDrillTarget = obj;
+				this._ghost.Show(this.View, e.Location);
 			}
 			base.OnMouseDown(e);
 		}

@@ -38,8 +38,8 @@ namespace ProcessView {
         }
 
         /// <summary>
-        /// Runs on the inner UIRect symbol's TextChanged, but reads and clears this symbol's own
-        /// Text, which ends up blank while the caption shows only in the header.
+        /// Runs on this symbol's TextChanged: the caption moves to the header and this symbol's own
+        /// Text ends up blank.
         /// </summary>
         private void UIRect_TextChanged(object sender, System.EventArgs e) {
             // Clearing this symbol's text will cause this method to be
@@ -193,7 +193,7 @@ namespace ProcessView {
             this.UIRect.Objects.Add(this.UIRectRightCircle);
             this.UIRect.Objects.Add(this.UIRectLeftCircle);
             this.UIRect.Transform = new ILOG.Diagrammer.Transform(1F, 0F, 0F, 1F, 15F, 22F);
-            this.UIRect.TextChanged += new System.EventHandler(this.UIRect_TextChanged);
+            this.TextChanged += new System.EventHandler(this.UIRect_TextChanged);
             base.DefaultSize = new ILOG.Diagrammer.Size2D(231.4269F, 100F);
             base.Objects.Add(this.UIRect);
             ((System.ComponentModel.ISupportInitialize)(this.UIRect)).EndInit();

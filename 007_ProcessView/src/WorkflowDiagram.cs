@@ -841,15 +841,18 @@ public class WorkflowDiagram : ILOG.Diagrammer.Graphic.@Group {
     }
     // This method will display the error message which is a symbol hidden by default
     public void ShowErrors() {
-        // Only the note is shown here. ErrorService and ErrorLink stay hidden, so the "Sort by
-        // Date" shape the note refers to is not drawn.
+        // The "Sort by Date" shape and its link are shown with the note that refers to them.
+        ErrorService.Visibility = ILOG.Diagrammer.Visibility.Visible;
+        ErrorLink.Visibility = ILOG.Diagrammer.Visibility.Visible;
         ErrorMessage.Visibility = ILOG.Diagrammer.Visibility.Visible;
     }
 
     // This method will hide the error message
     public void HideErrors() {
-        // This restores the hidden state the note is given at construction, so calling it when the
-        // note is already hidden changes nothing.
+        // This restores the hidden state the error symbols are given at construction, so calling it
+        // when they are already hidden changes nothing.
+        ErrorService.Visibility = ILOG.Diagrammer.Visibility.Hidden;
+        ErrorLink.Visibility = ILOG.Diagrammer.Visibility.Hidden;
         ErrorMessage.Visibility = ILOG.Diagrammer.Visibility.Hidden;
     }
 }

@@ -71,8 +71,9 @@ namespace ProcessView {
                 GraphicObject ghost = View.HitTestSelectable(e.Location);
                 _drillItem.Enabled = false;
                 _drillItem.Enabled = false;
-                _ghost.Show(View, e.Location);
+                // The target is set before Show, since the menu's items act on it while it is open.
                 _currentDrillTarget = ghost;
+                _ghost.Show(View, e.Location);
             }
             // Base handling still runs for every button, so a right-click also passes through
             // normal selection behaviour.
