@@ -17,8 +17,8 @@ namespace WorkflowLibraryTemplates
         /// </summary>
         private LibraryController _libController = null;
         /// <summary>
-        /// Stays "New Service" until the tenth thumbnail is clicked; no other shown handler changes
-        /// it.
+        /// Stays "New Service" until the tenth thumbnail is clicked; CurrentLabel returns it only
+        /// while that thumbnail is selected.
         /// </summary>
         private String _currentLabel = "New Service";
         /// <summary>
@@ -48,7 +48,7 @@ namespace WorkflowLibraryTemplates
         {
             get
             {
-                return _currentLabel;
+                return screen10.IsChecked == true ? _currentLabel : "New Service";
             }
         }
         #endregion properties
@@ -103,8 +103,7 @@ namespace WorkflowLibraryTemplates
         //      Internally assign it
         private void screen10_Click(object sender, RoutedEventArgs e)
         {
-            // Set only here and never reset, so the label stays this value after other thumbnails
-            // are chosen.
+            // Set only here; CurrentLabel gives "New Service" once another thumbnail is chosen.
             _currentLabel = "Email Notification Service";
         }
 

@@ -11,9 +11,12 @@ namespace WorkflowLibraryTemplates
     {
         public event EventHandler AddScreenEvent;
 
+        /// <summary>
+        /// The tenth thumbnail's label while it is selected, else "New UI Screen".
+        /// </summary>
         public string CurrentLabel
         {
-             get{ return _currentLabel;}
+             get{ return screen10.IsChecked == true ? _currentLabel : "New UI Screen";}
         }
 
         LibraryController _libController = null;
