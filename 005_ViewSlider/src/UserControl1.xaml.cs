@@ -26,7 +26,10 @@ namespace ViewSlider
         {
             // Thresholds at 1.5 and 2.5 round the raw value to the nearest position, so a drag to
             // 1.7 selects WorkflowPos (2), and assigning SliderPos snaps the thumb onto the
-            // integer.
+            // integer. That snap comes back here and is skipped, since the setter raises the
+            // event itself.
+            if (_snapping)
+                return;
             if (e.NewValue < 1.5)
                 this.SliderPos = SliderPos.ProcessPos;
             else if (e.NewValue >= 1.5 && e.NewValue < 2.5)
@@ -42,6 +45,9 @@ namespace ViewSlider
         }
 
         private SliderPos _originalSliderPos = SliderPos.None;
+
+        // True while the SliderPos setter moves the slider.
+        private bool _snapping = false;
 
         public SliderPos OriginalSliderPos
         {
@@ -103,7 +109,9 @@ namespace ViewSlider
             {
                 // The cast relies on the enum order giving ProcessPos=1, WorkflowPos=2 and
                 // TestPos=3 to match the slider values.
+                _snapping = true;
                 sliderNavigator.Value = (int)value; 
+                _snapping = false;
                 // Raised on every assignment, even when the position is unchanged, such as
                 // clicking the icon that is already selected.
                 OnSliderChanged(this.SliderPos);
