@@ -58,7 +58,7 @@ namespace ProcessView
 		private ILOG.Diagrammer.Windows.Forms.ZoomInteractor zoomInteractor;
 		private ProcessSelectionInteractor selectInteractor;
 		private ILOG.Diagrammer.Windows.Forms.CreateGraphicObjectInteractor inter;
-		private ILOG.Diagrammer.Windows.Forms.CreateLinkInteractor ektaInteractor;
+		private ILOG.Diagrammer.Windows.Forms.CreateLinkInteractor linkInteractor;
 		private DrillDownHandler drillDownHandler;
 		private InteractorChangedHandler interactorChangedHandler;
 		private InteractorChangedHandler interactorResetHandler;
@@ -152,12 +152,12 @@ namespace ProcessView
 			this.inter.ValidateOperation += new EventHandler(inter_ValidateOperation);
 		
 			// Constructing the interactor that will create links.
-			this.ektaInteractor = new CreateLinkInteractor();
+			this.linkInteractor = new CreateLinkInteractor();
 
 			// Registering for the creation event
-			this.ektaInteractor.ObjectCreated += new GraphicObjectCreatedEventHandler(OnObjectCreated);
+			this.linkInteractor.ObjectCreated += new GraphicObjectCreatedEventHandler(OnObjectCreated);
 		
-			this.ektaInteractor.ValidateOperation += new EventHandler(ektaInteractor_ValidateOperation);
+			this.linkInteractor.ValidateOperation += new EventHandler(linkInteractor_ValidateOperation);
 
 			// Setting diagram view contents
 			this.diagramView1.Content = this.processDiagram1;
@@ -271,7 +271,7 @@ namespace ProcessView
 		{}
 
 
-		void ektaInteractor_ValidateOperation(object sender, EventArgs e)
+		void linkInteractor_ValidateOperation(object sender, EventArgs e)
 		{
 			DefaultToSelect();
 		}
@@ -300,10 +300,10 @@ namespace ProcessView
 		/// </summary>
 		private void OnObjectCreated(object sender, GraphicObjectCreatedEventArgs e)
 		{
-			Link ekta = e.GraphicObject as Link;
-			ekta.ShapeType = LinkShapeType.Straight;
-			ekta.CrossingStyle = LinkCrossingsStyle.Vertical;
-			ekta.CanMove = true;
+			Link link = e.GraphicObject as Link;
+			link.ShapeType = LinkShapeType.Straight;
+			link.CrossingStyle = LinkCrossingsStyle.Vertical;
+			link.CanMove = true;
 		}
 		#endregion
 
@@ -401,7 +401,7 @@ namespace ProcessView
 			if (isSelected)
 				DefaultToSelect();
 			else
-				diagramView1.Interactor = ektaInteractor;
+				diagramView1.Interactor = linkInteractor;
 		}
 		
 		private void DoAddDecisionSelection(Boolean isSelected)
@@ -661,7 +661,7 @@ namespace ProcessView
 		private ProcessDiagram	_diagram = null;
 
 		private GraphicObject	_currentDrillTarget = null;
-		private ContextMenu		_ghost = null;
+		private ContextMenu		_contextMenu = null;
 		private MenuItem	_drillItem = null;
 		private MenuItem	_delItem = null;
 
@@ -684,8 +684,8 @@ namespace ProcessView
 			this._drillItem.Click += new EventHandler(drillItem_Click);
 			this._delItem.Click += new EventHandler(delItem_Click);
 
-			this._ghost = new ContextMenu(new MenuItem[] { this._drillItem, this._delItem });
-			this._ghost.Collapse += new EventHandler(_ghost_Collapse);
+			this._contextMenu = new ContextMenu(new MenuItem[] { this._drillItem, this._delItem });
+			this._contextMenu.Collapse += new EventHandler(_contextMenu_Collapse);
 		}
 
 		public ProcessDiagram Diagram
@@ -712,7 +712,7 @@ namespace ProcessView
 				// "Delete" also works on non-item objects such as links, while "Edit" stays
 				// disabled for them.
 				this._currentDrillTarget = obj;
-				this._ghost.Show(this.View, e.Location);
+				this._contextMenu.Show(this.View, e.Location);
 			}
 			base.OnMouseDown(e);
 		}
@@ -746,7 +746,7 @@ namespace ProcessView
 			}
 		}
 
-		private void _ghost_Collapse(object sender, EventArgs e)
+		private void _contextMenu_Collapse(object sender, EventArgs e)
 		{
 			// Clearing on Collapse limits a later click to the object hit by the right-click that
 			// opened this menu. If Collapse is raised before the Click handler runs, the null

@@ -22,7 +22,7 @@ namespace ProcessView {
         private Path UIRectHeader;
         private GraphicSymbol UIRect;
 
-        // Used in the UIRect_TextChanged handler
+        // Used in the UserInterfaceWorkflowSymbol_TextChanged handler
         private bool _isEditing = false;
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace ProcessView {
         /// Runs on this symbol's TextChanged: the caption moves to the header and this symbol's own
         /// Text ends up blank.
         /// </summary>
-        private void UIRect_TextChanged(object sender, System.EventArgs e) {
+        private void UserInterfaceWorkflowSymbol_TextChanged(object sender, System.EventArgs e) {
             // Clearing this symbol's text will cause this method to be
             // executed a second time, so we track this state
             // and only act on the first execution
@@ -193,7 +193,7 @@ namespace ProcessView {
             this.UIRect.Objects.Add(this.UIRectRightCircle);
             this.UIRect.Objects.Add(this.UIRectLeftCircle);
             this.UIRect.Transform = new ILOG.Diagrammer.Transform(1F, 0F, 0F, 1F, 15F, 22F);
-            this.TextChanged += new System.EventHandler(this.UIRect_TextChanged);
+            this.TextChanged += new System.EventHandler(this.UserInterfaceWorkflowSymbol_TextChanged);
             base.DefaultSize = new ILOG.Diagrammer.Size2D(231.4269F, 100F);
             base.Objects.Add(this.UIRect);
             ((System.ComponentModel.ISupportInitialize)(this.UIRect)).EndInit();

@@ -14,7 +14,7 @@ namespace ProcessView {
 
         private WorkflowDiagram _diagram = null;
         private GraphicObject _currentDrillTarget = null;
-        private ContextMenu _ghost = null;
+        private ContextMenu _contextMenu = null;
         private MenuItem _drillItem = null;
         private MenuItem _delItem = null;
 
@@ -48,8 +48,8 @@ namespace ProcessView {
             _drillItem.Click += new EventHandler(drillItem_Click);
             _delItem.Click += new EventHandler(delItem_Click);
 
-            _ghost = new ContextMenu(new MenuItem[] { _drillItem, _delItem });
-            _ghost.Collapse += new EventHandler(_ghost_Collapse);
+            _contextMenu = new ContextMenu(new MenuItem[] { _drillItem, _delItem });
+            _contextMenu.Collapse += new EventHandler(_contextMenu_Collapse);
         }
 
         /// <summary>
@@ -68,12 +68,11 @@ namespace ProcessView {
             if (e.Button == MouseButtons.Right) {
                 // Null when the right-click hits nothing selectable; the menu still opens, and
                 // Delete then does nothing.
-                GraphicObject ghost = View.HitTestSelectable(e.Location);
-                _drillItem.Enabled = false;
+                GraphicObject obj = View.HitTestSelectable(e.Location);
                 _drillItem.Enabled = false;
                 // The target is set before Show, since the menu's items act on it while it is open.
-                _currentDrillTarget = ghost;
-                _ghost.Show(View, e.Location);
+                _currentDrillTarget = obj;
+                _contextMenu.Show(View, e.Location);
             }
             // Base handling still runs for every button, so a right-click also passes through
             // normal selection behaviour.
@@ -102,7 +101,7 @@ namespace ProcessView {
         /// Clearing the target when the menu closes keeps a later Delete click from acting on a
         /// shape picked by an earlier right-click.
         /// </summary>
-        private void _ghost_Collapse(object sender, System.EventArgs e) {
+        private void _contextMenu_Collapse(object sender, System.EventArgs e) {
             _currentDrillTarget = null;
         }
     }

@@ -112,7 +112,7 @@ namespace JIGSAW.Tests
         /// <summary>Right-clicks at a point and, while the menu is open, picks one of its items.</summary>
         private void PickFromMenu(string item, Point at)
         {
-            ContextMenu menu = Field<ContextMenu>(_view.Interactor, "_ghost");
+            ContextMenu menu = Field<ContextMenu>(_view.Interactor, "_contextMenu");
             // Mono shows a context menu modally; an emptied one returns at once.
             menu.Popup += (sender, e) => { Field<MenuItem>(_view.Interactor, item).PerformClick(); menu.MenuItems.Clear(); };
             Press(at, MouseButtons.Right);
@@ -185,7 +185,7 @@ namespace JIGSAW.Tests
             GraphicObject task = AddShape(canvas, Mode.AddTask, new Point(200, 150));
             canvas.ReadOnly = true;
             ProcessSelectionInteractor selector = (ProcessSelectionInteractor)_view.Interactor;
-            ContextMenu menu = Field<ContextMenu>(selector, "_ghost");
+            ContextMenu menu = Field<ContextMenu>(selector, "_contextMenu");
             // Mono shows a context menu modally; an emptied one returns at once.
             menu.Popup += (sender, e) => menu.MenuItems.Clear();
 
