@@ -7,7 +7,7 @@ namespace ProcessView
 	/// <summary>
 	/// The process drawn on a ProcessCanvas. It starts empty; the toolbar adds its shapes.
 	/// </summary>
-	public class ProcessDiagram : ILOG.Diagrammer.Graphic.@Group
+	public class ProcessDiagram : ILOG.Diagrammer.Graphic.Group
 	{
 		private bool _readOnly = false;
 		private Rect currentSelection = null;

@@ -5,14 +5,14 @@ using ILOG.Diagrammer.Graphic;
 using System.ComponentModel;
 
 namespace ProcessView {
-public class WorkflowDiagram : ILOG.Diagrammer.Graphic.@Group {
+public class WorkflowDiagram : ILOG.Diagrammer.Graphic.Group {
     /// <summary>
     /// Every shape sits between BeginInit and EndInit, so anchors, links and children are all wired
     /// before any of them finishes initializing. ErrorLink starts at the same anchor as link4, and
     /// link1 and link6 share a start anchor. Moving or removing that anchor moves both links.
     /// </summary>
     private void InitializeComponent() {
-        group1 = new ILOG.Diagrammer.Graphic.@Group();
+        group1 = new ILOG.Diagrammer.Graphic.Group();
         ILOG.Diagrammer.TextureFill textureFill3 = new ILOG.Diagrammer.TextureFill();
         System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ProcessView.WorkflowDiagram));
         ILOG.Diagrammer.TextAppearance textAppearance1 = new ILOG.Diagrammer.TextAppearance();
@@ -35,25 +35,25 @@ public class WorkflowDiagram : ILOG.Diagrammer.Graphic.@Group {
         serviceWorkflowSymbol4 = new ProcessView.ServiceWorkflowSymbol();
         userInterfaceWorkflowSymbol4 = new ProcessView.UserInterfaceWorkflowSymbol();
         userInterfaceWorkflowSymbol5 = new ProcessView.UserInterfaceWorkflowSymbol();
-        link2 = new ILOG.Diagrammer.Graphic.@Link();
-        link3 = new ILOG.Diagrammer.Graphic.@Link();
-        link4 = new ILOG.Diagrammer.Graphic.@Link();
-        link5 = new ILOG.Diagrammer.Graphic.@Link();
-        link7 = new ILOG.Diagrammer.Graphic.@Link();
-        link9 = new ILOG.Diagrammer.Graphic.@Link();
-        link12 = new ILOG.Diagrammer.Graphic.@Link();
-        link13 = new ILOG.Diagrammer.Graphic.@Link();
-        link1 = new ILOG.Diagrammer.Graphic.@Link();
-        link6 = new ILOG.Diagrammer.Graphic.@Link();
-        link8 = new ILOG.Diagrammer.Graphic.@Link();
-        link10 = new ILOG.Diagrammer.Graphic.@Link();
+        link2 = new ILOG.Diagrammer.Graphic.Link();
+        link3 = new ILOG.Diagrammer.Graphic.Link();
+        link4 = new ILOG.Diagrammer.Graphic.Link();
+        link5 = new ILOG.Diagrammer.Graphic.Link();
+        link7 = new ILOG.Diagrammer.Graphic.Link();
+        link9 = new ILOG.Diagrammer.Graphic.Link();
+        link12 = new ILOG.Diagrammer.Graphic.Link();
+        link13 = new ILOG.Diagrammer.Graphic.Link();
+        link1 = new ILOG.Diagrammer.Graphic.Link();
+        link6 = new ILOG.Diagrammer.Graphic.Link();
+        link8 = new ILOG.Diagrammer.Graphic.Link();
+        link10 = new ILOG.Diagrammer.Graphic.Link();
         serviceWorkflowSymbol5 = new ProcessView.ServiceWorkflowSymbol();
-        link17 = new ILOG.Diagrammer.Graphic.@Link();
-        link18 = new ILOG.Diagrammer.Graphic.@Link();
-        link21 = new ILOG.Diagrammer.Graphic.@Link();
-        link16 = new ILOG.Diagrammer.Graphic.@Link();
+        link17 = new ILOG.Diagrammer.Graphic.Link();
+        link18 = new ILOG.Diagrammer.Graphic.Link();
+        link21 = new ILOG.Diagrammer.Graphic.Link();
+        link16 = new ILOG.Diagrammer.Graphic.Link();
         ErrorService = new ProcessView.ServiceWorkflowSymbol();
-        ErrorLink = new ILOG.Diagrammer.Graphic.@Link();
+        ErrorLink = new ILOG.Diagrammer.Graphic.Link();
         ErrorMessage = new ILOG.Diagrammer.Graphic.GraphicSymbol();
         ILOG.Diagrammer.DelegateAnchor delegateAnchor4 = new ILOG.Diagrammer.DelegateAnchor();
         ILOG.Diagrammer.DelegateAnchor delegateAnchor5 = new ILOG.Diagrammer.DelegateAnchor();
@@ -782,7 +782,7 @@ public class WorkflowDiagram : ILOG.Diagrammer.Graphic.@Group {
     ILOG.Diagrammer.Graphic.Link link8;
     ILOG.Diagrammer.Graphic.Link link10;
     /* Our nested groups */
-    ILOG.Diagrammer.Graphic.@Group group1;
+    ILOG.Diagrammer.Graphic.Group group1;
     ILOG.Diagrammer.Graphic.Link link11;
     ILOG.Diagrammer.Graphic.Link link14;
     ILOG.Diagrammer.Graphic.Link link15;
