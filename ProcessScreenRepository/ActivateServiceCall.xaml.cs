@@ -28,12 +28,9 @@ namespace ProcessScreenRepository
 		{
 			get
 			{
-				Window win = null;
 				// Assumes the control sits directly inside a Grid whose parent is the window; any
 				// other parent yields null or a failed cast.
-				win = ((Grid)this.Parent).Parent as Window;
-
-				return win;
+				return ((Grid)this.Parent).Parent as Window;
 			}
 		}
 	}

@@ -6,7 +6,6 @@ using System.Collections;
 using System.Windows.Markup;
 
 
-using System.Windows;
 using System.Windows.Resources;
 
 

@@ -195,7 +195,6 @@ namespace ProcessView
         /// </summary>
         protected virtual void DoIt()
         {
-            Rectangle rect = GetGhostGeometry();
             Transform viewI = this.View.Content.Transform;
             viewI *= this.View.Transform;
             viewI = viewI.Inverse();

@@ -12,8 +12,8 @@ namespace ViewSlider
         {
             InitializeComponent();
             // set the initial value
-            sliderNavigator.SelectionStart = 1;
-            sliderNavigator.SelectionEnd = 3;
+            sliderNavigator.SelectionStart = (int)SliderPos.ProcessPos;
+            sliderNavigator.SelectionEnd = (int)SliderPos.TestPos;
             imgTest.MouseUp += new MouseButtonEventHandler(imgTest_MouseUp);
             imgProcess.MouseUp += new MouseButtonEventHandler(imgProcess_MouseUp);
             imgTask.MouseUp += new MouseButtonEventHandler(imgTask_MouseUp);

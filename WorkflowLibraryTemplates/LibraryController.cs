@@ -78,7 +78,7 @@ namespace WorkflowLibraryTemplates
 
                     if (previewIndex >= 0 && previewIndex < _previews.Length)
                     {
-                        _previewHost.Child = (UserControl)_previews.GetValue(previewIndex);
+                        _previewHost.Child = _previews[previewIndex];
                         _library.InvalidateArrange();
                         // Forces a layout pass now, so the new preview is measured and drawn right
                         // away.
